@@ -5,10 +5,14 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 
 namespace Migrations.Workflow.Migrations
 {
-    [DbContext(typeof(WorkflowContext))]
-    [Migration("20241209150902_addColoumsFollowRequestToResignation")]
     public partial class addColoumsFollowRequestToResignation : Migration
     {
-
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<int>(
+                name: "FollowRequestId",
+                table: "Resignation",
+                nullable: true);
+        }
     }
 }

@@ -1,0 +1,11 @@
+using Microsoft.EntityFrameworkCore;
+
+namespace DAL.Workflow.ApplicationContext
+{
+    public class WorkflowContext : DbContext
+    {
+        public WorkflowContext(DbContextOptions<WorkflowContext> options) : base(options)
+        {
+        }
+    }
+}
